@@ -11,7 +11,7 @@ namespace Soomla.Traceback.Integrations {
         private static AdColonyTracebackIntegration Instance {
             get {
                 if (instance == null) {
-                    instance            = new AdColonyTracebackIntegration();
+                    instance = new AdColonyTracebackIntegration();
                 }
                 return instance;
             }
