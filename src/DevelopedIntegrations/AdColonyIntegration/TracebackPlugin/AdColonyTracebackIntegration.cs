@@ -26,7 +26,7 @@ namespace Soomla.Traceback.Integrations {
         }
 
         public override string GetIntegrationVersion() {
-			return "5.0.1";
+            return "5.0.1";
         }
 
         public override string[] GetDependencies() {
